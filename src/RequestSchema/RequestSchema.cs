@@ -1586,4 +1586,73 @@ namespace CommerceBuilder.Payments.Providers.PaymentechOrbital.RequestSchema {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum validroutingbins {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("000001")]
+        Item000001,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("000002")]
+        Item000002,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum validindustrytypes {
+        
+        EC,
+        
+        RC,
+        
+        MO,
+        
+        IV,
+        
+        IN,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum validtranstypes {
+        
+        A,
+        
+        AC,
+        
+        F,
+        
+        FR,
+        
+        FC,
+        
+        R,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum profileactiontypes {
+        
+        C,
+        
+        R,
+        
+        U,
+        
+        D,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    public enum yesorno {
+        
+        Y,
+        
+        y,
+        
+        N,
+        
+        n,
+    }
 }

@@ -291,4 +291,68 @@ namespace CommerceBuilder.Payments.Providers.PaymentechOrbital.ResponseSchema
         }
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum quickRespType_oldHcsTcsInd {
+        
+        T,
+        
+        H,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum quickRespType_oldMessageType {
+        
+        FR,
+        
+        PR,
+        
+        V,
+        
+        A,
+        
+        AC,
+        
+        C,
+        
+        B,
+        
+        UC,
+        
+        U,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum quickRespType_oldCapStatus {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("0")]
+        Item0,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
+        Item5,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
+        Item6,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("7")]
+        Item7,
+    }
+
 }
