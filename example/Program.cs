@@ -39,6 +39,11 @@ catch (InvalidOperationException e)
     Console.Error.WriteLine(e.InnerException == null ? e.Message : e.Message + " " + e.InnerException.Message);
     return 1;
 }
+catch (IOException e)
+{
+    Console.Error.WriteLine(e.Message);
+    return 1;
+}
 if (response.Item == null)
 {
     Console.Error.WriteLine("The reply holds no message that the gateway schema knows.");
@@ -48,6 +53,11 @@ Console.WriteLine(response.Item.GetType().Name);
 foreach (var property in response.Item.GetType().GetProperties())
 {
     var value = property.GetValue(response.Item);
+    var specified = response.Item.GetType().GetProperty(property.Name + "Specified");
+    if (specified != null && !(bool)specified.GetValue(response.Item))
+        continue;
+    if (value is StatusMsg statusMsg)
+        value = statusMsg.Value;
     if (value != null)
         Console.WriteLine(property.Name + "=" + value);
 }
