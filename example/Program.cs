@@ -39,7 +39,7 @@ catch (InvalidOperationException e)
     Console.Error.WriteLine(e.InnerException == null ? e.Message : e.Message + " " + e.InnerException.Message);
     return 1;
 }
-catch (IOException e)
+catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
 {
     Console.Error.WriteLine(e.Message);
     return 1;

@@ -40,11 +40,14 @@ namespace PaymentechOrbital.Tests
         }
 
         [Fact]
-        public void ExampleReportsAReplyFileThatIsMissing()
+        public void ExampleReportsAReplyFileThatIsMissingOrCannotBeOpened()
         {
             var (exitCode, output) = RunExample(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml"));
             Assert.Equal(1, exitCode);
             Assert.Contains("Could not find file", output);
+            (exitCode, output) = RunExample(Path.GetTempPath());
+            Assert.Equal(1, exitCode);
+            Assert.Contains("denied", output);
         }
     }
 }
